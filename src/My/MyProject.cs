@@ -1,0 +1,7 @@
+namespace HICS_213.My {
+    
+    internal static class MyProject {
+        
+        internal static readonly MyComputer Computer = new MyComputer();
+    }
+}
